@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace BindingDemo
+{
+    public partial class App : Application
+    {
+    }
+}
